@@ -91,5 +91,30 @@ namespace WebApplication20
             ////Connectors Palette Item generation
             symbolpalette.Model.Palettes.Add(GenerateConnectors());
         }
+        private void connectnodes(Node source, Node target)
+        {
+            //Create a Connector from the first node to the second
+            Connector connector = new Connector();
+            connector.Name = source.Name + target.Name;
+            connector.SourceNode = source.Name;
+            connector.TargetNode = target.Name;
+            Diagram1.Model.Connectors.Add(connector);
+        }
+        private Palette GenerateBasicShapes()
+        {
+            return new Palette { Name = "Basic Shapes" };
+        }
+        private Palette GenerateFlowShapes()
+        {
+            return new Palette { Name = "Flow Shapes" };
+        }
+        private Palette GenerateElectricalShapes()
+        {
+            return new Palette { Name = "Electrical Shapes" };
+        }
+        private Palette GenerateConnectors()
+        {
+            return new Palette { Name = "Connectors" };
+        }
     }
 }
