@@ -26,3 +26,14 @@ test('the page shows HeadNode joined to TailNode', async () => {
         connectors: [['Rectangle', 'Ellipse']]
     });
 });
+
+test('the palette holds four palettes, Basic Shapes open, and a dragged item lands on the diagram', async () => {
+    assert.deepStrictEqual(await page.$$eval('#symbolpalette .e-header', hs => hs.map(h => [h.textContent,
+        h.nextElementSibling.querySelectorAll('.e-paletteItem').length, h.classList.contains('collapsed')])),
+        [['Basic Shapes', 3, false], ['Flow Shapes', 4, true], ['Electrical Shapes', 3, true], ['Connectors', 3, true]]);
+    await page.locator('#BasicTriangle_paletteItem').hover();
+    await page.mouse.down();
+    await page.mouse.move(700, 450, { steps: 10 });
+    await page.mouse.up();
+    assert.deepStrictEqual(await diagram(d => d.model.nodes.map(n => n.shape)), ['rectangle', 'ellipse', 'triangle']);
+});

@@ -1,4 +1,5 @@
 using Syncfusion.JavaScript;
+using Syncfusion.JavaScript.DataVisualization.DiagramEnums;
 using Syncfusion.JavaScript.DataVisualization.Models.Diagram;
 using System;
 using System.Collections.Generic;
@@ -102,19 +103,59 @@ namespace WebApplication20
         }
         private Palette GenerateBasicShapes()
         {
-            return new Palette { Name = "Basic Shapes" };
+            return CreatePalette("Basic Shapes",
+                CreatePaletteNode("BasicRectangle", new Shape(Shapes.Rectangle)),
+                CreatePaletteNode("BasicEllipse", new Shape(Shapes.Ellipse)),
+                CreatePaletteNode("BasicTriangle", new Shape(Shapes.Triangle)));
         }
         private Palette GenerateFlowShapes()
         {
-            return new Palette { Name = "Flow Shapes" };
+            return CreatePalette("Flow Shapes",
+                CreatePaletteNode("Process", new Shape(FlowShapes.Process)),
+                CreatePaletteNode("Decision", new Shape(FlowShapes.Decision)),
+                CreatePaletteNode("Document", new Shape(FlowShapes.Document)),
+                CreatePaletteNode("Terminator", new Shape(FlowShapes.Terminator)));
         }
         private Palette GenerateElectricalShapes()
         {
-            return new Palette { Name = "Electrical Shapes" };
+            //Electrical symbols drawn from their own path data
+            return CreatePalette("Electrical Shapes",
+                CreatePaletteNode("Resistor", new Shape(Shapes.Path) { PathData = "M0,10 L10,10 L13,4 L19,16 L25,4 L31,16 L37,4 L40,10 L50,10" }),
+                CreatePaletteNode("Capacitor", new Shape(Shapes.Path) { PathData = "M0,10 L20,10 M20,0 L20,20 M30,0 L30,20 M30,10 L50,10" }),
+                CreatePaletteNode("Ground", new Shape(Shapes.Path) { PathData = "M25,0 L25,10 M10,10 L40,10 M15,15 L35,15 M20,20 L30,20" }));
         }
         private Palette GenerateConnectors()
         {
-            return new Palette { Name = "Connectors" };
+            return CreatePalette("Connectors",
+                CreatePaletteConnector("Straight", Segments.Straight),
+                CreatePaletteConnector("Orthogonal", Segments.Orthogonal),
+                CreatePaletteConnector("Bezier", Segments.Bezier));
+        }
+        private Palette CreatePalette(string name, params object[] items)
+        {
+            Palette palette = new Palette();
+            palette.Name = name;
+            palette.Expanded = name == symbolpalette.SelectedPaletteName;
+            palette.Items.AddRange(items);
+            return palette;
+        }
+        private Node CreatePaletteNode(string name, Shape shape)
+        {
+            Node node = new Node();
+            node.Name = name;
+            node.Width = 50;
+            node.Height = 50;
+            node.Shape = shape;
+            return node;
+        }
+        private Connector CreatePaletteConnector(string name, Segments type)
+        {
+            Connector connector = new Connector();
+            connector.Name = name;
+            connector.SourcePoint = new DiagramPoint(0, 0);
+            connector.TargetPoint = new DiagramPoint(50, 50);
+            connector.Segments.Add(new Segment(type));
+            return connector;
         }
     }
 }
