@@ -1,5 +1,5 @@
-// Stand-in for Syncfusion's EJ1 Web Forms controls: each renders its element under its ClientID
-// and the script that creates the real EJ1 widget from the model the page set, as JSON.
+// Stand-in for Syncfusion's EJ1 Web Forms controls: each renders its element and the script
+// that creates the real EJ1 widget from its model as JSON.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
@@ -34,13 +34,9 @@ namespace Syncfusion.JavaScript.Web
     public class SymbolPalette : EJControl
     {
         public SymbolPaletteProperties Model { get; } = new SymbolPaletteProperties();
-        public string Width { get; set; }
-        public string Height { get; set; }
-        public double PaletteItemWidth { get; set; }
-        public double PaletteItemHeight { get; set; }
-        public string SelectedPaletteName { get; set; }
-        public bool ShowPaletteItemText { get; set; }
-        public string DiagramId { get; set; }
+        public string Width, Height, SelectedPaletteName, DiagramId;
+        public double PaletteItemWidth, PaletteItemHeight;
+        public bool ShowPaletteItemText;
         protected override string Widget => "ejSymbolPalette";
         protected override object Options => new { Model.Palettes, Width, Height, PaletteItemWidth, PaletteItemHeight, SelectedPaletteName, ShowPaletteItemText, DiagramId };
     }
@@ -62,16 +58,9 @@ namespace Syncfusion.JavaScript.Web
 
         protected override void Render(HtmlTextWriter writer)
         {
-            writer.Write("<li id=\"{0}\"><a>", ClientID);
-            writer.WriteEncodedText(Text);
-            writer.Write("</a>");
-            if (HasControls())
-            {
-                writer.Write("<ul>");
-                RenderChildren(writer);
-                writer.Write("</ul>");
-            }
-            writer.Write("</li>");
+            writer.Write("<li id=\"{0}\"><a>{1}</a>{2}", ClientID, Text, HasControls() ? "<ul>" : "");
+            RenderChildren(writer);
+            writer.Write(HasControls() ? "</ul></li>" : "</li>");
         }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the models of Syncfusion's EJ1 diagram and symbol palette: the members the page uses,
-// named so that their camelCase JSON is the EJ1 widgets' options.
+// Stand-in for the models of Syncfusion's EJ1 diagram and symbol palette: in camelCase JSON,
+// the EJ1 widgets' options.
 using Newtonsoft.Json;
 using Syncfusion.JavaScript.DataVisualization.DiagramEnums;
 using System.Collections.Generic;
@@ -36,7 +36,6 @@ namespace Syncfusion.JavaScript.DataVisualization.Models.Diagram
     {
         public string Name;
         public bool Expanded;
-        // Nodes and Connectors
         public List<object> Items = new List<object>();
     }
 

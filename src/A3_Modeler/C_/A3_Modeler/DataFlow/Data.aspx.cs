@@ -96,7 +96,6 @@ namespace WebApplication20
         {
             //Create a Connector from the first node to the second
             Connector connector = new Connector();
-            connector.Name = source.Name + target.Name;
             connector.SourceNode = source.Name;
             connector.TargetNode = target.Name;
             Diagram1.Model.Connectors.Add(connector);
@@ -120,9 +119,9 @@ namespace WebApplication20
         {
             //Electrical symbols drawn from their own path data
             return CreatePalette("Electrical Shapes",
-                CreatePaletteNode("Resistor", new Shape(Shapes.Path) { PathData = "M0,10 L10,10 L13,4 L19,16 L25,4 L31,16 L37,4 L40,10 L50,10" }),
-                CreatePaletteNode("Capacitor", new Shape(Shapes.Path) { PathData = "M0,10 L20,10 M20,0 L20,20 M30,0 L30,20 M30,10 L50,10" }),
-                CreatePaletteNode("Ground", new Shape(Shapes.Path) { PathData = "M25,0 L25,10 M10,10 L40,10 M15,15 L35,15 M20,20 L30,20" }));
+                CreatePaletteNode("Resistor", new Shape(Shapes.Path) { PathData = "M0,5 H5 L7,0 L10,10 L13,0 L15,5 H20" }),
+                CreatePaletteNode("Capacitor", new Shape(Shapes.Path) { PathData = "M0,5 H8 M8,0 V10 M12,0 V10 M12,5 H20" }),
+                CreatePaletteNode("Ground", new Shape(Shapes.Path) { PathData = "M10,0 V5 M0,5 H20 M4,8 H16 M8,11 H12" }));
         }
         private Palette GenerateConnectors()
         {
