@@ -5,6 +5,14 @@ const { chromium } = require('playwright-core');
 
 let browser, page;
 const diagram = fn => page.evaluate(`(${fn})($("#Diagram1").ejDiagram("instance"))`);
+const count = () => diagram(d => d.model.nodes.length);
+// Clicks and right clicks at (x, y) in the diagram, then goes through the menu items with these ids and clicks the last
+const menu = async (x, y, ...ids) => {
+    for (const button of ['left', 'right']) await page.locator('#Diagram1').click({ button, position: { x, y } });
+    for (const id of ids) await page.hover('#' + id);
+    await page.mouse.down();
+    await page.mouse.up();
+};
 
 before(async () => browser = await chromium.launch({ executablePath: '/usr/bin/chromium',
     args: ['--no-sandbox', '--disable-gpu', '--disable-background-networking', '--disable-component-update', '--disable-sync'] }));
@@ -27,4 +35,17 @@ test('the palette shows four palettes, Basic Shapes open, and a dragged item lan
         [['Basic Shapes', 3, ''], ['Flow Shapes', 4, 'none'], ['Electrical Shapes', 3, 'none'], ['Connectors', 3, 'none']]);
     await page.dragAndDrop('#BasicTriangle_paletteItem', '#Diagram1', { steps: 9 });
     assert.strictEqual(await diagram(d => d.model.nodes[2].shape), 'triangle');
+});
+
+test('the context menu copies, pastes, selects all, deletes and cuts', async () => {
+    await menu(200, 200, 'copy_object');
+    await menu(300, 100, 'paste_object');
+    assert.strictEqual(await count(), 3);
+    await menu(300, 100, 'select_all');
+    assert.strictEqual(await diagram(d => d.model.selectedItems.children.length), 4);
+    await menu(400, 200, 'delete_object');
+    await menu(200, 200, 'cut_object');
+    assert.deepStrictEqual(await diagram(d => d.model.nodes.map(n => n.name.slice(0, 9))), ['Rectangle']);
+    await menu(300, 100, 'paste_object');
+    assert.strictEqual(await count(), 2);
 });

@@ -8,6 +8,14 @@
     <script src="/node_modules/jquery/dist/jquery.min.js"></script>
     <script src="/node_modules/jsrender/jsrender.min.js"></script>
     <script src="/node_modules/syncfusion-javascript/Scripts/ej/web/ej.web.all.min.js"></script>
+    <script>
+        //Does the context menu's action on the diagram's selection
+        function onContextMenuClick(args) {
+            var diagram = $("#Diagram1").ejDiagram("instance");
+            var actions = { copy_object: "copy", paste_object: "paste", cut_object: "cut", delete_object: "remove", select_all: "selectAll" };
+            if (actions[args.ID]) diagram[actions[args.ID]]();
+        }
+    </script>
 </head>
 <body>
     <form id="form1" runat="server">
@@ -16,6 +24,22 @@
             <ej:SymbolPalette ID="symbolpalette" runat="server" />
             <ej:Diagram ID="Diagram1" runat="server" />
         </div>
+        <ej:Menu ID="diagramContextMenu" runat="server" MenuType="ContextMenu" ContextMenuTarget="#Diagram1" ClientSideOnClick="onContextMenuClick">
+            <ej:MenuItem ID="copy_object" runat="server" Text="Copy" />
+            <ej:MenuItem ID="paste_object" runat="server" Text="Paste" />
+            <ej:MenuItem ID="cut_object" runat="server" Text="Cut" />
+            <ej:MenuItem ID="delete_object" runat="server" Text="Delete" />
+            <ej:MenuItem ID="select_all" runat="server" Text="Select all" />
+            <ej:MenuItem ID="task_details" runat="server" Text="Task details">
+                <ej:MenuItem ID="task_roles" runat="server" Text="Roles" />
+                <ej:MenuItem ID="task_inputs" runat="server" Text="Inputs" />
+                <ej:MenuItem ID="task_outputs" runat="server" Text="Outputs" />
+                <ej:MenuItem ID="task_data_specs" runat="server" Text="Data specs" />
+                <ej:MenuItem ID="task_tool_specs" runat="server" Text="Tool specs" />
+                <ej:MenuItem ID="task_procedures" runat="server" Text="Procedures" />
+                <ej:MenuItem ID="task_notes" runat="server" Text="Notes" />
+            </ej:MenuItem>
+        </ej:Menu>
     </form>
 </body>
 </html>
