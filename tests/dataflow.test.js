@@ -49,3 +49,13 @@ test('the context menu copies, pastes, selects all, deletes and cuts', async () 
     await menu(300, 100, 'paste_object');
     assert.strictEqual(await count(), 2);
 });
+
+test('task details prompt with the selected node\'s value and keep the answer in its addInfo', async () => {
+    const prompts = [];
+    page.on('dialog', d => d.accept(prompts.push(d.message() + '=' + d.defaultValue()) == 1 ? 'Planner' : 'Check'));
+    await menu(200, 200, 'task_details', 'task_roles');
+    await menu(400, 200, 'task_details', 'task_notes');
+    await menu(300, 100, 'task_details', 'task_roles');
+    assert.deepStrictEqual(prompts, ['Roles=role', 'Notes=']);
+    assert.deepStrictEqual(await diagram(d => d.model.nodes.map(n => n.addInfo)), [{ roles: 'Planner' }, { roles: 'role', notes: 'Check' }]);
+});

@@ -11,9 +11,14 @@
     <script>
         //Does the context menu's action on the diagram's selection
         function onContextMenuClick(args) {
-            var diagram = $("#Diagram1").ejDiagram("instance");
+            var diagram = $("#Diagram1").ejDiagram("instance"), node = diagram.model.selectedItems.children[0];
             var actions = { copy_object: "copy", paste_object: "paste", cut_object: "cut", delete_object: "remove", select_all: "selectAll" };
             if (actions[args.ID]) diagram[actions[args.ID]]();
+            //A task's details live in its node's addInfo, under the item's id less "task_"
+            else if (node && args.ID != "task_details") {
+                var key = args.ID.replace("task_", ""), value = prompt(args.text, node.addInfo[key]);
+                if (value != null) diagram.updateNode(node.name, { addInfo: $.extend({}, node.addInfo, { [key]: value }) });
+            }
         }
     </script>
 </head>
