@@ -33,7 +33,7 @@ namespace WebApplication20
                 Dictionary<string, object> newAddInfo = new Dictionary<string, object>();
                 newAddInfo.Add("roles", "role");
                 node.AddInfo = newAddInfo;
-                node.Shape = new Shape(Syncfusion.JavaScript.DataVisualization.DiagramEnums.Shapes.Rectangle);
+                node.Shape = new Shape(Shapes.Rectangle);
                 node.Shape.CornerRadius = 5;
                 //Create a label
                 Label lab1 = new Label();
@@ -52,7 +52,7 @@ namespace WebApplication20
                 Dictionary<string, object> newAddInfo1 = new Dictionary<string, object>();
                 newAddInfo1.Add("roles", "role");
                 node1.AddInfo = newAddInfo1;
-                node1.Shape = new Shape(Syncfusion.JavaScript.DataVisualization.DiagramEnums.Shapes.Ellipse);
+                node1.Shape = new Shape(Shapes.Ellipse);
 
                 //Create a label
                 Label lab2 = new Label();
